@@ -32,6 +32,43 @@ namespace DescargarDocumentos {
     
     [DebuggerStepThroughAttribute()]
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class OBaddDocument {
+        
+        [MessageBodyMemberAttribute(Name="OBaddDocumentRequest", Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0", Order=0)]
+        public OBaddDocumentBody Body;
+        
+        public OBaddDocument() {
+        }
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [DataContractAttribute(Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
+    public class OBaddDocumentBody : addDocumentBody {
+        
+        public OBaddDocumentBody() {
+        }
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class OBaddDocumentResponse {
+        
+        [MessageBodyMemberAttribute(Name="addDocumentResponse", Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0", Order=0)]
+        public addDocumentResponseBody Body;
+        
+        public OBaddDocumentResponse() {
+        }
+        
+        public OBaddDocumentResponse(addDocumentResponseBody Body) {
+            this.Body = Body;
+        }
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
     [MessageContractAttribute(IsWrapped=true, WrapperName="OBretrieveDocumentRequest", WrapperNamespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
     public class OBretrieveDocument {
@@ -280,6 +317,87 @@ namespace DescargarDocumentos {
     
     [DebuggerStepThroughAttribute()]
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [DataContractAttribute(Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
+    public class DocumentFileContent {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] binaryContent;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string base64Content;
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [DataContractAttribute(Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
+    public class DocumentMetadataRelatedInfo {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string policyNumber;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public int policyVersion;
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [DataContractAttribute(Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
+    public class DocumentMetadata {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string policyNumber;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public int policyVersion;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string description;
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [DataContractAttribute(Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
+    public class Document {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string identSerialNum;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string documentCode;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string policyNumber;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public int policyVersion;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string description;
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [DataContractAttribute(Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
+    public class DocFileContent {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public byte[] content;
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [DataContractAttribute(Namespace="http://webservices.dorteno.com/zia/ea/API/Document/v1_0")]
+    public class ErrorMessage {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string code;
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string description;
+    }
+    
+    [DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     public class APIDocumentationServiceClient : ClientBase<APIDocumentationService>, APIDocumentationService {
         
         public APIDocumentationServiceClient() : 
@@ -409,7 +527,7 @@ namespace DescargarDocumentos {
             throw new System.InvalidOperationException(string.Format("No se pudo encontrar un punto de conexión con el nombre \"{0}\".", endpointConfiguration));
         }
         
-        private static System.ServiceModel.Channels.Binding GetDefaultBinding() {
+        internal static System.ServiceModel.Channels.Binding GetDefaultBinding() {
             return APIDocumentationServiceClient.GetBindingForEndpoint(EndpointConfiguration.EAAPIDocumentationServiceImplPort);
         }
         
