@@ -89,13 +89,13 @@ class Datos
         var fichero = subida.documentFileContent;
         lock (Documents)
         {
-            Documentos(metadatos.policyNumber, metadatos.policyVersion);
+            Documentos(metadatos.policyNumber, metadatos.policyVersion); // faults on an unknown policy version
             var documento = new Documento
             {
                 PolicyNumber = metadatos.policyNumber,
                 PolicyVersion = metadatos.policyVersion,
                 IdentSerialNum = subida.identSerialNum,
-                DocumentCode = $"DOC-{Documents.Count + 1:D4}",
+                DocumentCode = $"DOC-{Documents.Count + 1:D4}", // datos.json numbers its documents DOC-0001 on
                 Description = metadatos.description,
                 Contenido = fichero.binaryContent ?? Convert.FromBase64String(fichero.base64Content),
             };
