@@ -513,7 +513,7 @@ namespace DescargarDocumentos {
                 System.ServiceModel.Channels.HttpsTransportBindingElement httpsBindingElement = new System.ServiceModel.Channels.HttpsTransportBindingElement();
                 httpsBindingElement.AllowCookies = true;
                 httpsBindingElement.MaxBufferSize = int.MaxValue;
-                httpsBindingElement.MaxReceivedMessageSize = 2147483647;
+                httpsBindingElement.MaxReceivedMessageSize = int.MaxValue;
                 result.Elements.Add(httpsBindingElement);
                 return result;
             }
